@@ -1,5 +1,6 @@
 using System.Windows;
 using Autofac;
+using RoKue.Views;
 
 namespace Launcher
 {
@@ -8,5 +9,13 @@ namespace Launcher
     /// </summary>
     public partial class App : Application
     {
+        protected override void OnStartup(StartupEventArgs e)
+        {
+            base.OnStartup(e);
+            var builder = new ContainerBuilder();
+            builder.RegisterModule<CoreModule>();
+            builder.RegisterModule<AutoMapperModule>();
+            builder.Build().Resolve<ShellView>().Show();
+        }
     }
 }
